@@ -1,0 +1,75 @@
+using System;
+using System.Workflow.ComponentModel;
+using System.Workflow.ComponentModel.Compiler;
+using System.Workflow.ComponentModel.Serialization;
+using System.Workflow.ComponentModel.Design;
+using System.Workflow.Runtime;
+using System.Workflow.Activities;
+using SourceCode.Workflow.Common.Extenders;
+using Project_8018b814b2bb4d4b9320b015f6c58da7;
+namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
+{
+	[WorkflowMarkupSourceAttribute(@"C:\Users\devuser\AppData\Local\Temp\ExtenderProjects\CSWinWF-8018b814b2bb4d4b9320b015f6c58da7\ActionItem_4fba5ac7854b4823872ff0764f1fc567.xoml", "CE21DA912A184BC4034B0E7157C2A840")]
+	public class ActionItem_4fba5ac7854b4823872ff0764f1fc567: WorkflowContext, IWorkflowContext<ActionItemContext_4fba5ac7854b4823872ff0764f1fc567>
+	{
+		private ActionItemContext_4fba5ac7854b4823872ff0764f1fc567 _k2;
+		private CodeActivity FinishAction;
+		private CodeActivity SetActionResult;
+		/// <summary>
+		/// Both steps dereference K2 without a null check, so it must be assigned before they run.
+		/// </summary>
+		public ActionItemContext_4fba5ac7854b4823872ff0764f1fc567 K2 { get { return _k2; } set { _k2 = value; } }
+		
+		public ActionItem_4fba5ac7854b4823872ff0764f1fc567()
+		{
+			InitializeComponent();
+		}
+		/// <summary>
+		/// Activities run in the order they are added, so the result is written before Finish or
+		/// Update commits the item. LockedActivities lists both steps by name, so renaming an
+		/// activity needs a matching change there.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.CanModifyActivities = true;
+			this.FinishAction = new CodeActivity();
+			this.SetActionResult = new CodeActivity();
+			this.FinishAction.Description = "Finish Action";
+			this.FinishAction.Name = "FinishAction";
+			this.FinishAction.ExecuteCode += new EventHandler(this.FinishAction_ExecuteCode);
+			this.SetActionResult.Description = "Set Action Result";
+			this.SetActionResult.Name = "SetActionResult";
+			this.SetActionResult.ExecuteCode += new EventHandler(this.SetActionResult_ExecuteCode);
+			this.Activities.Add(this.SetActionResult);
+			this.Activities.Add(this.FinishAction);
+			this.LockedActivities = new string[] { "SetActionResult", "FinishAction" };
+			this.Name = "ActionItem_4fba5ac7854b4823872ff0764f1fc567";
+			this.CanModifyActivities = false;
+		}
+		private void SetActionResult_ExecuteCode(object sender, EventArgs e)
+		{
+			ActionHelper.SetActionResult(K2);
+		}
+		private void FinishAction_ExecuteCode(object sender, EventArgs e)
+		{
+			ActionHelper.FinishAction(K2);
+		}
+		#region Helper Class for Workflow ActionItem_4fba5ac7854b4823872ff0764f1fc567
+		
+		public class ActionHelper
+		{
+			public static void SetActionResult(ActionItemContext_4fba5ac7854b4823872ff0764f1fc567 K2)
+			{
+			// Overwrites any earlier value. The work item must define a data field named exactly
+			// "Action Result".
+			K2.WorklistSlot.DataFields[@"Action Result"].Value = K2.Configuration.ActionResult;
+			}
+			public static void FinishAction(ActionItemContext_4fba5ac7854b4823872ff0764f1fc567 K2)
+			{
+			// When true, the work item is completed. When false, it is only saved and stays open.
+			if (K2.Configuration.FinishAction) K2.Finish(); else K2.Update();
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Web;
+using System.Xml.Xsl;
+using System.Xml.Serialization;
+using System.Xml.XPath;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Configuration;
+using System.Workflow.ComponentModel;
+using System.Workflow.ComponentModel.Design;
+using System.Workflow.ComponentModel.Compiler;
+using System.Workflow.Activities;
+using System.Workflow.Activities.Rules;
+using SourceCode.Workflow.Common.Extenders;
+using ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7;
+using Project_8018b814b2bb4d4b9320b015f6c58da7;
+
+namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
+{
+	/// <summary>
+	/// Action step that applies a configured outcome and then either completes the task or only
+	/// saves it.
+	/// </summary>
+	public class ActionItem_da6bc79de81f43cd8387ac1663b90bae : SourceCode.Workflow.Common.Extenders.WorkflowContext, IWorkflowContext<Project_8018b814b2bb4d4b9320b015f6c58da7.ActionItemContext_da6bc79de81f43cd8387ac1663b90bae>
+	{
+		
+		private Project_8018b814b2bb4d4b9320b015f6c58da7.ActionItemContext_da6bc79de81f43cd8387ac1663b90bae _k2;
+		
+		private System.Workflow.Activities.CodeActivity FinishAction;
+		
+		private System.Workflow.Activities.CodeActivity SetActionResult;
+		
+		public Project_8018b814b2bb4d4b9320b015f6c58da7.ActionItemContext_da6bc79de81f43cd8387ac1663b90bae K2
+		{
+			get
+			{
+				return _k2;
+			}
+			set
+			{
+				_k2 = value;
+			}
+		}
+		
+		private void SetActionResult_ExecuteCode(object sender, System.EventArgs e)
+		{
+			ActionItem_da6bc79de81f43cd8387ac1663b90bae.ActionHelper.SetActionResult(K2);
+		}
+		
+		private void FinishAction_ExecuteCode(object sender, System.EventArgs e)
+		{
+			ActionItem_da6bc79de81f43cd8387ac1663b90bae.ActionHelper.FinishAction(K2);
+		}
+		
+		public ActionItem_da6bc79de81f43cd8387ac1663b90bae()
+		{
+			this.InitializeComponent();
+		}
+		
+		/// <summary>
+		/// SetActionResult is added first, so it executes before FinishAction and the outcome
+		/// exists before completion.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.CanModifyActivities = true;
+			this.FinishAction = new System.Workflow.Activities.CodeActivity();
+			this.SetActionResult = new System.Workflow.Activities.CodeActivity();
+			// 
+			// FinishAction
+			// 
+			this.FinishAction.Description = "Finish Action";
+			this.FinishAction.Name = "FinishAction";
+			this.FinishAction.ExecuteCode += new System.EventHandler(this.FinishAction_ExecuteCode);
+			// 
+			// SetActionResult
+			// 
+			this.SetActionResult.Description = "Set Action Result";
+			this.SetActionResult.Name = "SetActionResult";
+			this.SetActionResult.ExecuteCode += new System.EventHandler(this.SetActionResult_ExecuteCode);
+			this.Activities.Add(this.SetActionResult);
+			this.Activities.Add(this.FinishAction);
+			this.LockedActivities = new string[] {
+					"SetActionResult",
+					"FinishAction"};
+			// 
+			// ActionItem_da6bc79de81f43cd8387ac1663b90bae
+			// 
+			this.Name = "ActionItem_da6bc79de81f43cd8387ac1663b90bae";
+			this.CanModifyActivities = false;
+		}
+		
+		public class ActionHelper
+		{
+			
+			public static void SetActionResult(Project_8018b814b2bb4d4b9320b015f6c58da7.ActionItemContext_da6bc79de81f43cd8387ac1663b90bae K2)
+			{
+				// The "Action Result" field name must match a data field on the worklist slot.
+				K2.WorklistSlot.DataFields["Action Result"].Value = K2.Configuration.ActionResult;
+			}
+			
+			public static void FinishAction(Project_8018b814b2bb4d4b9320b015f6c58da7.ActionItemContext_da6bc79de81f43cd8387ac1663b90bae K2)
+			{
+				// Finish ends the task. Update writes the data without completing it.
+				if ((K2.Configuration.FinishAction == true))
+				{
+					K2.Finish();
+				}
+				else
+				{
+					K2.Update();
+				}
+			}
+		}
+	}
+}

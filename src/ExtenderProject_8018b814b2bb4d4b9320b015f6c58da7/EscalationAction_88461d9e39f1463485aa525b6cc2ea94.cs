@@ -1,0 +1,46 @@
+#pragma warning disable 1591
+
+namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
+{
+    /// <summary>
+    /// Escalation action workflow with a single locked code activity. The host sets K2 before it
+    /// runs.
+    /// </summary>
+    [global::System.Workflow.ComponentModel.Compiler.WorkflowMarkupSourceAttribute(@"C:\Users\workflowdev\AppData\Local\Temp\ExtenderProjects\CSWinWF-8018b814b2bb4d4b9320b015f6c58da7\EscalationAction_88461d9e39f1463485aa525b6cc2ea94.xoml", "E8A6345F6418DFA1D23604288FB7E2C1")]
+    public class EscalationAction_88461d9e39f1463485aa525b6cc2ea94 : global::SourceCode.Workflow.Common.Extenders.WorkflowContext, global::SourceCode.Workflow.Common.Extenders.IWorkflowContext<Project_8018b814b2bb4d4b9320b015f6c58da7.EscalationActionContext_88461d9e39f1463485aa525b6cc2ea94>
+    {
+        private Project_8018b814b2bb4d4b9320b015f6c58da7.EscalationActionContext_88461d9e39f1463485aa525b6cc2ea94 _k2;
+        private global::System.Workflow.Activities.CodeActivity GotoActivityEscalationAction;
+
+        public Project_8018b814b2bb4d4b9320b015f6c58da7.EscalationActionContext_88461d9e39f1463485aa525b6cc2ea94 K2 { get { return _k2; } set { _k2 = value; } }
+
+        /// <summary>
+        /// Jumps to the step named in the configuration, with no further logic of its own.
+        /// </summary>
+        private void GotoActivityEscalationAction_ExecuteCode(object sender, global::System.EventArgs e)
+        {
+            K2.GotoActivity(K2.Configuration.ActivityName);
+        }
+        
+        public EscalationAction_88461d9e39f1463485aa525b6cc2ea94()
+        {
+            InitializeComponent();
+        }
+        
+        private void InitializeComponent()
+        {
+            this.CanModifyActivities = true;
+            this.GotoActivityEscalationAction = new global::System.Workflow.Activities.CodeActivity();
+            this.GotoActivityEscalationAction.Name = "GotoActivityEscalationAction";
+            this.GotoActivityEscalationAction.ExecuteCode += new global::System.EventHandler(this.GotoActivityEscalationAction_ExecuteCode);
+            base.Activities.Add(this.GotoActivityEscalationAction);
+            this.LockedActivities = new string[] {
+                    "GotoActivityEscalationAction"};
+            this.Name = "EscalationAction_88461d9e39f1463485aa525b6cc2ea94";
+            this.CanModifyActivities = false;
+
+        }
+    }
+}
+
+#pragma warning restore 1591
