@@ -3,21 +3,11 @@ using System.ComponentModel.Design;
 using System.Workflow.Activities;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.Runtime;
 using System.Reflection;
 using System.ServiceProcess;
-using SourceCode.Workflow.Runtime;
-using SourceCode.Workflow.Runtime.Services;
-using SourceCode.HostClientAPI;
-using SourceCode.ResolverFramework;
-using SourceCode.SmartObjects.Client;
 using SourceCode.Workflow.Common.Extenders;
-using SourceCode.Workflow.Common.IDs;
-using SourceCode.Workflow.Management.Criteria;
-using SourceCode.Workflow.Management;
 using SourceCode.KO;
-using DynamicSmartObjectRepository;
 
 
 namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7

@@ -4,7 +4,6 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
     using System.Workflow.Activities;
     using System.Workflow.ComponentModel;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Serialization;
     using SourceCode.Workflow.Common.Extenders;
 
 

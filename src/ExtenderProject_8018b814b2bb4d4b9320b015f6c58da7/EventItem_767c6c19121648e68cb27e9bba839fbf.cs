@@ -7,15 +7,11 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
     using System.ComponentModel.Design.Serialization;
     using System.Diagnostics;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Serialization;
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Design;
     using System.Workflow.Runtime;
-    using System.Workflow.Activities.Rules;
     using System.Workflow.Activities;
     using Project_8018b814b2bb4d4b9320b015f6c58da7;
     using SourceCode.Workflow.Common.Extenders;
-    using SourceCode.Workflow.Runtime.Activities;
     using System.Web;
     using SourceCode.KO;
     using SourceCode.Workflow.Common.IPC;

@@ -8,16 +8,12 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
     using System.Security.Cryptography.X509Certificates;
     using System.Text.RegularExpressions;
     using System.Web;
-    using System.Web.SessionState;
     using System.Workflow.Activities;
     using System.Workflow.ComponentModel;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Design;
-    using System.Workflow.ComponentModel.Serialization;
     using System.Xml.Serialization;
     using SourceCode.Hosting.Client.BaseAPI;
     using SourceCode.KO;
-    using SourceCode.SmartObjects.Client;
     using SourceCode.Workflow.Common.Extenders;
 
     [WorkflowMarkupSourceAttribute("C:\\Users\\devuser\\AppData\\Local\\Temp\\ExtenderProjects\\CSWinWF-8018b814b2bb4d4b9320b015f6c58da7\\DestinationRule_a4f13ead21c04e7bbf3b684f9cb2f890.xoml", "FB57E4EB3DF0DE464AD62448997138FA")]

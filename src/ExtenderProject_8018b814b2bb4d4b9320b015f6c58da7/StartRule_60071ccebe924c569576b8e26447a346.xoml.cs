@@ -5,12 +5,9 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
 	using System.Workflow.ComponentModel.Compiler;
-	using System.Workflow.ComponentModel.Serialization;
 	using System.Workflow.ComponentModel;
-	using System.Workflow.ComponentModel.Design;
 	using System.Workflow.Runtime;
 	using System.Workflow.Activities;
-	using System.Workflow.Activities.Rules;
 	using SourceCode.Workflow.Common.Extenders;
 	#endregion
 

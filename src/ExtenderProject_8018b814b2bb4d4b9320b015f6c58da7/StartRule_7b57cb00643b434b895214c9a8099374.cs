@@ -1,10 +1,8 @@
 using System;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Design;
 using System.Workflow.Runtime;
 using System.Workflow.Activities;
-using System.Workflow.Activities.Rules;
 using SourceCode.Workflow.Common.Extenders;
 namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
 {

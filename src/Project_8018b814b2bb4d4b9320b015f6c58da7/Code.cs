@@ -7,30 +7,13 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
     using System.Diagnostics;
     using System.Workflow.ComponentModel;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Serialization;
     using System.Workflow.Runtime;
     using System.Workflow.Activities;
-    using System.Workflow.Activities.Rules;
     using System.Web;
     using System.Xml.XPath;
     using System.Xml.Serialization;
     using SourceCode.Hosting.Client.BaseAPI;
-    using SourceCode.SmartObjects.Client;
-    using SourceCode.ResolverFramework;
     using SourceCode.Workflow.Common;
-    using SourceCode.Workflow.Services.Utilities;
-    using SourceCode.Workflow.Management;
-    using SourceCode.Workflow.Management.Criteria;
-    using SourceCode.Workflow.Client;
-    using SourceCode.SmartObjects.Management;
-    using SourceCode.SmartObjects.Management.Criteria;
-    using SourceCode.Workflow.Interop.TypeWrapper;
-    using SourceCode.Clients.Security;
-    using SourceCode.Clients.Security.Rest;
-    using SourceCode.Clients.Security.Rest.Transport;
-    using SourceCode.ResolverFramework.SmartObject.Resolver.Client;
-    using SourceCode.ResolverFramework.Workflow.Resolver.Client;
-    using SourceCode.ResolverFramework.DataAdapter.Resolver.Client;
     
     
     /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using SourceCode.KO;
 using SourceCode.Framework.Data;
-using SourceCode.SmartObjects.Services;
-using SourceCode.SmartObjects.Services.SmartBroker;
 
 using System.Text;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using SourceCode.KO;
-using SourceCode.SmartObjects.Client;
 
 namespace Project_8018b814b2bb4d4b9320b015f6c58da7
 {

@@ -9,9 +9,6 @@ using System.Xml.Serialization;
 using SourceCode.KO;
 
 using SourceCode.Framework.Data;
-using SourceCode.Framework.Serialization;
-using SourceCode.Workflow.Management;
-using SourceCode.Workflow.Management.Serialization;
 
 namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
     /// <summary>

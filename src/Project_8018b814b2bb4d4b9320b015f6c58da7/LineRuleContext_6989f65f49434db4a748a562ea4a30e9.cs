@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using SourceCode.Framework;
-using SourceCode.SmartObjects.Client;
 using SourceCode.Hosting.Client.BaseAPI;
 using System.Resources;
 

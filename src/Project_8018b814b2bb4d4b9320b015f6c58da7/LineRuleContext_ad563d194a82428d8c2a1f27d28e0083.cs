@@ -5,47 +5,16 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
 	using System.Text;
 	using System.Web;
 	using SourceCode.Framework;
-	using SourceCode.Framework.Environment;
-	using SourceCode.Framework.Security;
-	using SourceCode.SmartObjects.Client;
-	using SourceCode.Utilities.Smtp;
 	using SourceCode.Hosting.Client.BaseAPI;
-	using SourceCode.Workflow.Client;
-	using SourceCode.Workflow.Management;
-	using SourceCode.Workflow.Management.Criteria;
 	using SourceCode.Workflow.Common;
-	using Cordys.ExceptionFramework;
-	using SourceCode.Forms.Management.Designtime;
-	using SourceCode.DataAccessInterfaces;
 	using SourceCode.Framework.Data;
-	using SourceCode.ResolverFramework;
-	using SourceCode.SmartObjectsApi;
-	using SourceCode.ReportingWizard;
 	using System.Workflow.ComponentModel;
-	using SourceCode.Forms.Rendering;
-	using SourceCode.Theming;
-	using SourceCode.Forms.Management.Runtime;
-	using Cordys.HTML5SmartForms.Server;
-	using Cordys.Appstudio;
 	using System.Data;
 	using System.Data.SqlClient;
-	using SourceCode.Utilities.Smtp;
 	using SourceCode.Hosting.Client.BaseAPI;
-	using SourceCode.Workflow.Management.Criteria;
 	using SourceCode.Workflow.Common;
-	using Cordys.ExceptionFramework;
-	using SourceCode.Forms.Management.Designtime;
-	using SourceCode.DataAccessInterfaces;
 	using SourceCode.Framework.Data;
-	using SourceCode.ResolverFramework;
-	using SourceCode.SmartObjectsApi;
-	using SourceCode.ReportingWizard;
 	using System.Workflow.ComponentModel;
-	using SourceCode.Forms.Rendering;
-	using SourceCode.Theming;
-	using SourceCode.Forms.Management.Runtime;
-	using Cordys.HTML5SmartForms.Server;
-	using Cordys.Appstudio;
 
 	/// <summary>
 	/// Wraps the line rule context for one outgoing line. It is built the same way as the event

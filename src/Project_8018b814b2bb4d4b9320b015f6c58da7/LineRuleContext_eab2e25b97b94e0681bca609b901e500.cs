@@ -1,9 +1,7 @@
 namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
     using System.Data;
     using System.Text;
-    using SourceCode.Framework.Configuration;
     using SourceCode.Framework.Data;
-    using SourceCode.SmartObjects.Client;
     using SourceCode.KO;
     
     

@@ -3,36 +3,10 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
     using System.Data.SqlClient;
     using System.Linq;
     using System.Web;
-    using System.Web.UI;
-    using System.Web.UI.HtmlControls;
     using System.Workflow.Runtime;
     using System.Workflow.Activities;
     using System.Workflow.ComponentModel;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Serialization;
-    using SourceCode.Forms.Management;
-    using SourceCode.Data.SmartObjectsClient;
-    using SourceCode.Data.SQLClient;
-    using SourceCode.Hosting.Server;
-    using SourceCode.Hosting.Server.Interfaces;
-    using SourceCode.HostClientAPI;
-    using SourceCode.SmartObjects.Client;
-    using SourceCode.SmartObjects.Management;
-    using SourceCode.SmartObjects.Services.Management;
-    using SourceCode.SmartObjects.Services.Management.Batch;
-    using SourceCode.Projects.SmartObjects.Lists.PropertyList;
-    using SourceCode.Projects.SmartObjects.Lists.Methods.Execute;
-    using SourceCode.Projects.SmartObjects.Lists.Methods.CreateInstance;
-    using SourceCode.Workflow.Authoring;
-    using SourceCode.Workflow.Authoring.Services;
-    using SourceCode.Workflow.Client;
-    using SourceCode.Workflow.Management;
-    using SourceCode.Workflow.Management.Identity;
-    using SourceCode.Workflow.Management.Criteria;
-    using SourceCode.Workflow.Management.ServerManagement;
-    using SourceCode.Workflow.Management.Services.Authoring;
-    using SourceCode.Workflow.ProjectLoader;
-    using SourceCode.Framework.Serialization;
     using SourceCode.KO;
 
     public class LineRuleContext_f7e3b54683c44818ab55393814758117

@@ -3,13 +3,7 @@ using System.Data;
 using System.Text;
 using System.Workflow.Runtime;
 using System.Workflow.Activities;
-using System.Workflow.Activities.Rules;
 using SourceCode.KO;
-using SourceCode.Workflow.Authoring;
-using SourceCode.HostClientAPI;
-using SourceCode.Workflow.Data;
-using SourceCode.SmartObjects.Client;
-using SourceCode.Workflow.Management;
 using SourceCode.Hosting.Client;
 
 namespace Project_8018b814b2bb4d4b9320b015f6c58da7

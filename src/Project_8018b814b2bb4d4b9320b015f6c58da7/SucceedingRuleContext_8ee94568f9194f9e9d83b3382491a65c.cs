@@ -5,7 +5,6 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
 	using System.Data;
 	using KO = SourceCode.KO;
 	using Data = SourceCode.Framework.Data;
-	using Security = SourceCode.Framework.Security;
 	using ResolverExtenders = Project_8018b814b2bb4d4b9320b015f6c58da7;
 
     /// <summary>
