@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 
 namespace Tests
@@ -40,6 +41,84 @@ namespace Tests
         public void UnknownClassIsRefused()
         {
             Assert.Throws<System.ArgumentException>(() => Run.Item("NoSuchItem"));
+        }
+
+        [Fact]
+        public void StartRuleJoinedToItsContextStartsAtOnce()
+        {
+            Assert.Equal(new[] { "(the item told the server nothing)" }, Run.Item("StartRule_034d9b73f2744701bd396f8b75aa7f70"));
+        }
+
+        [Fact]
+        public void WrittenPrecedingAndSucceedingRuleContextsGiveTheirRule()
+        {
+            Assert.Equal(new[] { "PrecedingRule = True" }, Run.Item("PrecedingRule_c260b52219cb4197bc347a7ab5b4c553"));
+            Assert.Equal(new[] { "SucceedingRule = True" }, Run.Item("SucceedingRule_7177b950bc3f4fe0a965995fef9b2310"));
+        }
+
+        [Fact]
+        public void WrittenActionItemContextWritesTheActionTakenAndFinishes()
+        {
+            List<string> calls = Run.Item("ActionItem_29b077b5a55e4667bd47ab3a836c879f",
+                doc => doc.DocumentElement.SetAttribute("actionName", "Rework"));
+            Assert.Equal(new[] { @"Destination(K2:CORP\approver).DataFields[Action Result].Value = Rework", "Finish()" }, calls);
+        }
+
+        private const string OutcomeStarted = "Logger.LogDebugMessage(Outcome.SucceedingRule.Helper, Outcome Evaluation: Started)";
+        private const string OutcomeCompleted = "Logger.LogDebugMessage(Outcome.SucceedingRule.Helper, Outcome Evaluation: Completed)";
+
+        [Fact]
+        public void OutcomeSucceedingRuleWritesTheOutcomeOnlyWhenEverySlotMatches()
+        {
+            Assert.Equal(new[] { OutcomeStarted, "Logger.LogDebugMessage(Outcome.SucceedingRule.Helper, Outcome Event Evaluation Result: Approve)",
+                "Activity.DataFields[Outcome].Value = Approve", OutcomeCompleted, "SucceedingRule = True" },
+                Run.Item("SucceedingRule_0d6b426e24ef44dda32751cdf2f62ba6"));
+            Assert.Equal(new[] { OutcomeStarted, OutcomeCompleted, "SucceedingRule = False" },
+                Run.Item("SucceedingRule_0d6b426e24ef44dda32751cdf2f62ba6", doc => Run.Set(doc, "//destination[2]/field[@name='Action Result']", "Rework")));
+        }
+
+        [Fact]
+        public void EventSucceedingRuleEvaluatesItsOutcomesForASingleInstance()
+        {
+            Assert.Equal(new[] { "Logger.LogDebugMessage(Outcome.SucceedingRule.EventHelper, Outcome Evaluation: Started)",
+                "Logger.LogDebugMessage(Outcome.SucceedingRule.EventHelper, Outcome Event Evaluation Result: Approve)",
+                "Logger.LogDebugMessage(Outcome.SucceedingRule.EventHelper, Outcome Evaluation: Completed)", "SucceedingRule = True" },
+                Run.Item("EventSucceedingRule_0f1a8235033e477397d5cd795d2742f1"));
+        }
+
+        [Fact]
+        public void DestinationRulesAddTheOriginatorOrTheUsersTheSmartObjectLists()
+        {
+            Assert.Equal(new[] { "DynamicQueues = False", "ResolveQueuesToUsers = False", @"Destinations.Add(User, K2:CORP\applicant)" },
+                Run.Item("DestinationRule_ec077d5973d14b82a8f57115915f90ea"));
+            Assert.Equal(new[] { "DynamicQueues = False", "ResolveQueuesToUsers = False", @"Destinations.Add(User, K2:CORP\approver)", @"Destinations.Add(User, K2:CORP\deputy)" },
+                Run.Item("DestinationRule_a2295f2f1bfa4f789eb3baa6bf8176a3"));
+        }
+
+        [Fact]
+        public void LineRuleHoldsWhenTheOutcomeIsItsOwn()
+        {
+            Assert.Equal(new[] { "Rule = False" }, Run.Item("LineRuleContext_7c1634ed959b4c17b3cfd92954ac744b"));
+            Assert.Equal(new[] { "Rule = True" }, Run.Item("LineRuleContext_7c1634ed959b4c17b3cfd92954ac744b",
+                doc => Run.Set(doc, "//activity/field[@name='Outcome']", "Reject Task Completed")));
+        }
+
+        [Fact]
+        public void SmartObjectEventTakesItsInputsFromTheProcess()
+        {
+            List<string> config = Run.Item("EventItemContext_e14826324a21486c84adf08af000626c");
+            Assert.Contains("InputPropertyValue2 = Approval", config);
+            Assert.Contains("InputPropertyValue3 = 6f9619ff-8b86-d011-b42d-00c04fc964ff", config);
+        }
+
+        [Fact]
+        public void DataMappingEventMapsTheTaskActionerOfTheDestination()
+        {
+            string code = Run.Item("EventItemContext_10c99dbe73c0426ba06452d790ec86c2").Single();
+            Assert.Contains(@"<Source><Value>CORP\approver</Value>", code);
+            Assert.Contains("<Source><Value>Al Approver</Value>", code);
+            Assert.Contains("<Destination><Name>TaskActioner_FULL_NAME</Name>", code);
+            System.Xml.Linq.XDocument.Parse(code.Substring("EventCode = ".Length));
         }
     }
 }

@@ -6,11 +6,11 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
     /// renaming the class or moving the file detaches it from that markup.
     /// </summary>
     [System.Workflow.ComponentModel.Compiler.WorkflowMarkupSource("C:\\Users\\workflowdev\\AppData\\Local\\Temp\\ExtenderProjects\\CSWinWF-8018b814b2bb4d4b9320b015f6c58da7\\PrecedingRule_93ed390ee784478999f539ba8f969311.xoml", "9D0652EE85607A94AABEE38931409861")]
-    public class PrecedingRule_93ed390ee784478999f539ba8f969311 : SourceCode.Workflow.Common.Extenders.WorkflowContext, SourceCode.Workflow.Common.Extenders.IWorkflowContext<Project_8018b814b2bb4d4b9320b015f6c58da7.PrecedingRuleContext_93ed390ee784478999f539ba8f969311>
+    public class PrecedingRule_93ed390ee784478999f539ba8f969311 : SourceCode.Workflow.Common.Extenders.WorkflowContext, SourceCode.Workflow.Common.Extenders.IWorkflowContext<Project_8018b814b2bb4d4b9320b015f6c58da7.PrecedingRuleContext_3186dfaca178467a95c6958a90551e70>
     {
-        private Project_8018b814b2bb4d4b9320b015f6c58da7.PrecedingRuleContext_93ed390ee784478999f539ba8f969311 _k2;
+        private Project_8018b814b2bb4d4b9320b015f6c58da7.PrecedingRuleContext_3186dfaca178467a95c6958a90551e70 _k2;
         private System.Workflow.Activities.CodeActivity codeActivity1;
-        public Project_8018b814b2bb4d4b9320b015f6c58da7.PrecedingRuleContext_93ed390ee784478999f539ba8f969311 K2
+        public Project_8018b814b2bb4d4b9320b015f6c58da7.PrecedingRuleContext_3186dfaca178467a95c6958a90551e70 K2
         {
             get
             {

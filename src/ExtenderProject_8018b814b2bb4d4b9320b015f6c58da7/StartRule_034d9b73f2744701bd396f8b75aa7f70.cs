@@ -6,9 +6,9 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
     /// immediate start.
     /// </summary>
     [System.Workflow.ComponentModel.Compiler.WorkflowMarkupSource("C:\\Users\\workflowdev\\AppData\\Local\\Temp\\ExtenderProjects\\CSWinWF-8018b814b2bb4d4b9320b015f6c58da7\\StartRule_034d9b73f2744701bd396f8b75aa7f70.xoml", "E75BDAD31DC18583CAC19DB4909AFB19")]
-    public class StartRule_034d9b73f2744701bd396f8b75aa7f70 : SourceCode.Workflow.Common.Extenders.WorkflowContext, SourceCode.Workflow.Common.Extenders.IWorkflowContext<Project_8018b814b2bb4d4b9320b015f6c58da7.StartRuleContext_034d9b73f2744701bd396f8b75aa7f70>
+    public class StartRule_034d9b73f2744701bd396f8b75aa7f70 : SourceCode.Workflow.Common.Extenders.WorkflowContext, SourceCode.Workflow.Common.Extenders.IWorkflowContext<Project_8018b814b2bb4d4b9320b015f6c58da7.StartRuleContext_3263c5f92fb446e0b5cc0ac900ed215f>
     {
-        private Project_8018b814b2bb4d4b9320b015f6c58da7.StartRuleContext_034d9b73f2744701bd396f8b75aa7f70 _k2;
+        private Project_8018b814b2bb4d4b9320b015f6c58da7.StartRuleContext_3263c5f92fb446e0b5cc0ac900ed215f _k2;
         private System.Workflow.Activities.CodeActivity startNowCodeActivity;
         private System.Workflow.Activities.CodeActivity useDateAndTimeCodeActivity;
         private System.Workflow.Activities.CodeActivity useTimeCodeActivity;
@@ -18,7 +18,7 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
         /// This flag is set by whichever branch runs, and it ends the conditioned group.
         /// </summary>
         private bool _startRuleSet = false;
-        public Project_8018b814b2bb4d4b9320b015f6c58da7.StartRuleContext_034d9b73f2744701bd396f8b75aa7f70 K2
+        public Project_8018b814b2bb4d4b9320b015f6c58da7.StartRuleContext_3263c5f92fb446e0b5cc0ac900ed215f K2
         {
             get
             {

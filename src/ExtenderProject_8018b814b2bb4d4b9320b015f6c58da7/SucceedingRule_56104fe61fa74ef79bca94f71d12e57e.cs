@@ -10,14 +10,14 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
     /// value is true.
     /// </summary>
     [global::System.Workflow.ComponentModel.Compiler.WorkflowMarkupSourceAttribute(@"C:\Users\sampleuser\AppData\Local\Temp\ExtenderProjects\CSWinWF-8018b814b2bb4d4b9320b015f6c58da7\SucceedingRule_56104fe61fa74ef79bca94f71d12e57e.xoml", "FB5932F7FE58B068706194B7449BA0D7")]
-    public class SucceedingRule_56104fe61fa74ef79bca94f71d12e57e : SourceCode.Workflow.Common.Extenders.WorkflowContext, SourceCode.Workflow.Common.Extenders.IWorkflowContext<Project_8018b814b2bb4d4b9320b015f6c58da7.SucceedingRuleContext_56104fe61fa74ef79bca94f71d12e57e>
+    public class SucceedingRule_56104fe61fa74ef79bca94f71d12e57e : SourceCode.Workflow.Common.Extenders.WorkflowContext, SourceCode.Workflow.Common.Extenders.IWorkflowContext<Project_8018b814b2bb4d4b9320b015f6c58da7.SucceedingRuleContext_d09dd80ed3e9437b9080702ab4026ddd>
     {
         
-        private Project_8018b814b2bb4d4b9320b015f6c58da7.SucceedingRuleContext_56104fe61fa74ef79bca94f71d12e57e _k2;
+        private Project_8018b814b2bb4d4b9320b015f6c58da7.SucceedingRuleContext_d09dd80ed3e9437b9080702ab4026ddd _k2;
 
         private global::System.Workflow.Activities.CodeActivity codeActivity1;
 
-        public Project_8018b814b2bb4d4b9320b015f6c58da7.SucceedingRuleContext_56104fe61fa74ef79bca94f71d12e57e K2
+        public Project_8018b814b2bb4d4b9320b015f6c58da7.SucceedingRuleContext_d09dd80ed3e9437b9080702ab4026ddd K2
         {
             get
             {

@@ -166,7 +166,7 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
 					"&amp;gt;SPAUrl&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;p&gt;"+
 					"&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;" +
 					"/home/#request/all/&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;p&gt;"+
-					"&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"9\" canRead=\"True\" canWrite=\"True\"&amp;gt;" +
+					"&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;" +
 					"Process,FormID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;p&gt;"+
 					"&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;" +
 					"/&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;p&gt;"+
