@@ -114,9 +114,9 @@ namespace System.Workflow.Activities
     }
 
     /// <summary>
-    /// Evaluates UntilCondition before it starts and after each child completes; runs each child whose
-    /// When condition holds (a child without one runs once); completes when UntilCondition holds or no
-    /// child can run.
+    /// Evaluates UntilCondition before it starts and after each child completes; evaluates the When
+    /// condition of every child and runs those whose condition holds (a child without one runs once),
+    /// again until UntilCondition holds or no child can run.
     /// </summary>
     public class ConditionedActivityGroup : CompositeActivity
     {
@@ -132,17 +132,19 @@ namespace System.Workflow.Activities
         {
             if (Done()) return;
             HashSet<Activity> ran = new HashSet<Activity>();
-            bool any = true;
-            while (any)
+            while (true)
             {
-                any = false;
+                List<Activity> ready = new List<Activity>();
                 foreach (Activity child in Activities)
                 {
                     ActivityCondition when = (ActivityCondition)child.GetValue(WhenConditionProperty);
-                    if (when == null ? ran.Contains(child) : !when.Evaluate(child, null)) continue;
+                    if (when == null ? !ran.Contains(child) : when.Evaluate(child, null)) ready.Add(child);
+                }
+                if (ready.Count == 0) return;
+                foreach (Activity child in ready)
+                {
                     child.Execute();
                     ran.Add(child);
-                    any = true;
                     if (Done()) return;
                 }
             }

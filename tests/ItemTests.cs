@@ -120,5 +120,47 @@ namespace Tests
             Assert.Contains("<Destination><Name>TaskActioner_FULL_NAME</Name>", code);
             System.Xml.Linq.XDocument.Parse(code.Substring("EventCode = ".Length));
         }
+
+        [Fact]
+        public void WrittenDestinationRuleContextSendsTheWorkToTheOriginator()
+        {
+            Assert.Equal(new[] { "DynamicQueues = False", "ResolveQueuesToUsers = False", @"Destinations.Add(User, K2:CORP\applicant)" },
+                Run.Item("DestinationRule_b20b383f588b40a1b02d6bff064d7344", doc => doc.SelectSingleNode("//process").Attributes["originator"].Value = @"K2:CORP\applicant"));
+        }
+
+        [Fact]
+        public void ClientEventPutsAWorkItemWhoseUrlHoldsTheSerialNumber()
+        {
+            Assert.Equal(new[] { "VerifyCredentials = True", "AddWorklist(ASP, http://localhost/spa/home/#request/all/6f9619ff-8b86-d011-b42d-00c04fc964ff/SN=77_3)" },
+                Run.Item("EventItem_767c6c19121648e68cb27e9bba839fbf", doc => doc.DocumentElement.SetAttribute("serialNumber", "77_3")));
+        }
+
+        [Fact]
+        public void CodeEventJoinedToItsContextRuns()
+        {
+            Assert.Equal(new[] { "(the item told the server nothing)" }, Run.Item("EventItem_ce05806d8cb34465a4853ede63df07ac"));
+        }
+
+        private static List<string> IpcEvent(string workflowServer)
+        {
+            return Run.Item("EventItem_7c029516b8e44ad4aeda57dacfe2ff55", doc => Run.Set(doc, "//string[@name='Workflow Server']", workflowServer));
+        }
+
+        [Fact]
+        public void IpcEventConnectsToTheServerItIsGiven()
+        {
+            Assert.Equal(new[] { "Server = local", "Port = 5252", "ConnectionString = Host=local;Port=5252;Integrated=True" }, IpcEvent("").Take(3));
+            Assert.Equal(new[] { "Server = wf1", "Port = 5555", "ConnectionString = Host=wf1;Port=5555;Integrated=True" }, IpcEvent("wf1:5555").Take(3));
+            Assert.Equal(new[] { "Server = wf2", "Port = 6000", "ConnectionString = host=wf2;port=6000;Integrated=True" }, IpcEvent("Host=wf2;Port=6000").Take(3));
+        }
+
+        [Fact]
+        public void IpcEventStartsTheProcessAndBindsItsFolioAndFields()
+        {
+            Assert.Equal(new[] { @"Process = TDC\Archive", "Synchronous = False",
+                @"Destination(K2:CORP\approver).DataFields[IPC Folio].Value = TDC Request", "BindFolio(Value, IPC Folio)",
+                @"Destination(K2:CORP\approver).DataFields[SubmittedTo].Value = CORP\applicant", @"BindValue(Value, Requester, CORP\applicant, String)",
+                "BindField(Value, Action Result, Action Result, In)" }, IpcEvent("").Skip(3));
+        }
     }
 }

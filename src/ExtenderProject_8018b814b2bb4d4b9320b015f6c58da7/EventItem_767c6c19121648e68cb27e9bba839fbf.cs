@@ -19,10 +19,10 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
 
 
     [WorkflowMarkupSource("C:\\Users\\devuser\\AppData\\Local\\Temp\\ExtenderProjects\\CSWinWF-8018b814b2bb4d4b9320b015f6c58da7\\EventItem_767c6c19121648e68cb27e9bba839fbf.xoml", "93FAE82278F45D0DA8341C627C6F6100")]
-    public class EventItem_767c6c19121648e68cb27e9bba839fbf : WorkflowContext, IWorkflowContext<EventItemContext_767c6c19121648e68cb27e9bba839fbf>
+    public class EventItem_767c6c19121648e68cb27e9bba839fbf : WorkflowContext, IWorkflowContext<EventItemContext_c4e0e874930c48b881c926ca024a2eac>
     {
         // <context>
-        private EventItemContext_767c6c19121648e68cb27e9bba839fbf _k2;
+        private EventItemContext_c4e0e874930c48b881c926ca024a2eac _k2;
         private System.Workflow.Activities.CodeActivity SendToExchange;
         private System.Workflow.Activities.CodeActivity SendToMobile;
         private System.Workflow.Activities.CodeActivity SendToInternet;
@@ -39,14 +39,14 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
         /// </summary>
         private void UntilCondition(object sender, System.Workflow.Activities.ConditionalEventArgs e)
         {
-            // True when either URL is set or SendToMobile is "true". Boolean.Parse throws if
-            // SendToMobile is null or not "true"/"false", even when a URL is set, because it is
-            // evaluated only when both URLs are empty.
-            bool value = !(String.IsNullOrEmpty(K2.Configuration.InternetUrl) && String.IsNullOrEmpty(K2.Configuration.MobileUrl)) || Boolean.Parse(K2.Configuration.SendToMobile);
+            // True when either URL is set or SendToExchange is "true", since Exchange is the one
+            // delivery that needs no URL. Boolean.Parse throws if SendToExchange is null or not
+            // "true"/"false"; it is evaluated only when both URLs are empty.
+            bool value = !(String.IsNullOrEmpty(K2.Configuration.InternetUrl) && String.IsNullOrEmpty(K2.Configuration.MobileUrl)) || Boolean.Parse(K2.Configuration.SendToExchange);
 
             if (!value)
             {
-                // No client URL and no mobile sending: a single "ASP" worklist entry with an empty
+                // No client URL and no Exchange sending: a single "ASP" worklist entry with an empty
                 // value is added and the group ends without running any child.
                 K2.AddWorklist("ASP", "");
                 e.Result = true;
@@ -131,7 +131,7 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
         }
 
 
-        public EventItemContext_767c6c19121648e68cb27e9bba839fbf K2
+        public EventItemContext_c4e0e874930c48b881c926ca024a2eac K2
         {
             get
             {

@@ -125,10 +125,10 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
             value = !String.IsNullOrEmpty(K2.Configuration.UseClearText) && Boolean.Parse(K2.Configuration.UseClearText);
             if (value)
             {
-                // The clear-text branch sets Integrated to true as well. Credentials are copied
-                // only when they are non-empty, so builder values parsed from Server are kept
-                // otherwise.
-                connectionString.Integrated = true;
+                // A clear-text login is not an integrated one, so Integrated is turned off.
+                // Credentials are copied only when they are non-empty, so builder values parsed
+                // from Server are kept otherwise.
+                connectionString.Integrated = false;
                 value = !String.IsNullOrEmpty(K2.Configuration.SecurityLabel);
                 if (value)
                 {

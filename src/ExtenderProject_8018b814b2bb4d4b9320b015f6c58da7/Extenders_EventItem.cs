@@ -18,9 +18,9 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7 {
         }
     }
     
-    public class EventItem_ce05806d8cb34465a4853ede63df07ac : SourceCode.Workflow.Common.Extenders.ICodeExtender<Project_8018b814b2bb4d4b9320b015f6c58da7.EventItemContext_ce05806d8cb34465a4853ede63df07ac> {
+    public class EventItem_ce05806d8cb34465a4853ede63df07ac : SourceCode.Workflow.Common.Extenders.ICodeExtender<Project_8018b814b2bb4d4b9320b015f6c58da7.EventItemContext_283cfe24171a47b1a67d15250aeafb6f> {
         
-        public void Main(Project_8018b814b2bb4d4b9320b015f6c58da7.EventItemContext_ce05806d8cb34465a4853ede63df07ac K2) {
+        public void Main(Project_8018b814b2bb4d4b9320b015f6c58da7.EventItemContext_283cfe24171a47b1a67d15250aeafb6f K2) {
         }
     }
 }
