@@ -15,7 +15,7 @@ namespace Stubs
         public ActivityInstance Activity;
         public ActivityInstanceDestination Destination;
         public StringTable Strings;
-        public string SerialNumber, ActionName, EventName, LineName;
+        public string SerialNumber, ActionName;
         /// <summary>SmartObject name → its rows, each a column → value map.</summary>
         public readonly Dictionary<string, List<Dictionary<string, string>>> SmartObjects =
             new Dictionary<string, List<Dictionary<string, string>>>(StringComparer.OrdinalIgnoreCase);
@@ -30,16 +30,14 @@ namespace Stubs
             Instance i = new Instance();
             i.SerialNumber = Attr(root, "serialNumber");
             i.ActionName = Attr(root, "actionName");
-            i.EventName = Attr(root, "event");
-            i.LineName = Attr(root, "line");
             XmlElement p = (XmlElement)root.SelectSingleNode("process");
-            i.Process = new ProcessInstance(i, Attr(p, "name"), Attr(p, "originator"), Fields(i, p, "Process"));
+            i.Process = new ProcessInstance(i, Attr(p, "originator"), Fields(i, p, "Process"));
             XmlElement a = (XmlElement)root.SelectSingleNode("activity");
             i.Activity = new ActivityInstance(Attr(a, "name"), Attr(a, "slotInstance") == "true",
                 Attr(a, "singleInstance") == "true", Fields(i, a, "Activity"));
             foreach (XmlElement d in a.SelectNodes("destination"))
             {
-                ActivityInstanceDestination dest = new ActivityInstanceDestination(i.Activity, Attr(d, "user"),
+                ActivityInstanceDestination dest = new ActivityInstanceDestination(i.Activity,
                     Attr(d, "instanceData"), Attr(d, "slot") == "true", Fields(i, d, "Destination(" + Attr(d, "user") + ")"));
                 i.Activity.AllDestinations.Add(dest);
                 if (i.Destination == null || Attr(d, "current") == "true") i.Destination = dest;

@@ -35,7 +35,6 @@ namespace SourceCode.KO
         private readonly Dictionary<string, DataField> _fields = new Dictionary<string, DataField>();
         internal DataFields(Instance instance, string owner) { _instance = instance; _owner = owner; }
         internal void Add(string name, object value) { _fields[name] = new DataField(_instance, _owner, name, value); }
-        public bool Contains(string name) { return _fields.ContainsKey(name); }
         public DataField this[string name]
         {
             get
@@ -79,11 +78,10 @@ namespace SourceCode.KO
 
     public class ProcessInstance
     {
-        internal ProcessInstance(Instance instance, string name, string originator, DataFields fields)
+        internal ProcessInstance(Instance instance, string originator, DataFields fields)
         {
-            Name = name; Originator = originator; DataFields = fields; Logger = new Logger(instance);
+            Originator = originator; DataFields = fields; Logger = new Logger(instance);
         }
-        public string Name { get; private set; }
         /// <summary>The originator's fully qualified name.</summary>
         public string Originator { get; private set; }
         public DataFields DataFields { get; private set; }
@@ -107,12 +105,11 @@ namespace SourceCode.KO
 
     public class ActivityInstanceDestination
     {
-        internal ActivityInstanceDestination(ActivityInstance activity, string user, string instanceData, bool hasSlot, DataFields fields)
+        internal ActivityInstanceDestination(ActivityInstance activity, string instanceData, bool hasSlot, DataFields fields)
         {
-            ActivityInstance = activity; User = user; InstanceData = instanceData; HasSlot = hasSlot; DataFields = fields;
+            ActivityInstance = activity; InstanceData = instanceData; HasSlot = hasSlot; DataFields = fields;
         }
         public ActivityInstance ActivityInstance { get; private set; }
-        public string User { get; private set; }
         public string InstanceData { get; private set; }
         internal bool HasSlot { get; private set; }
         public DataFields DataFields { get; private set; }
@@ -131,17 +128,9 @@ namespace SourceCode.KO
         public ActivityInstanceDestination ActivityInstanceDestination { get; private set; }
     }
 
-    public class Event
-    {
-        internal Event(string name) { Name = name; }
-        public string Name { get; private set; }
-    }
+    public class Event { }
 
-    public class LineInstance
-    {
-        internal LineInstance(string name) { Name = name; }
-        public string Name { get; private set; }
-    }
+    public class LineInstance { }
 
     public class Destinations
     {
@@ -215,7 +204,7 @@ namespace SourceCode.KO
     public class LineRuleContext : SettableContext
     {
         public LineRuleContext(Instance instance) : base(instance) { }
-        public LineInstance LineInstance { get { return new LineInstance(Instance.LineName); } }
+        public LineInstance LineInstance { get { return new LineInstance(); } }
         public bool LineRule { get { return Get("LineRule", false); } set { Set("LineRule", value); } }
     }
 
@@ -261,7 +250,7 @@ namespace SourceCode.KO
         protected EventContext(Instance instance) : base(instance) { }
         public ActivityInstanceDestination ActivityInstanceDestination { get { return Instance.Destination; } }
         public string SerialNumber { get { return Instance.SerialNumber; } }
-        public Event Event { get { return new Event(Instance.EventName); } }
+        public Event Event { get { return new Event(); } }
     }
 
     public class ClientEventActionContext : EventContext

@@ -7,9 +7,8 @@ namespace System.Workflow.ComponentModel
 {
     public sealed class DependencyProperty
     {
-        public string Name { get; private set; }
-        private DependencyProperty(string name) { Name = name; }
-        public static DependencyProperty RegisterAttached(string name) { return new DependencyProperty(name); }
+        private DependencyProperty() { }
+        public static DependencyProperty RegisterAttached(string name) { return new DependencyProperty(); }
     }
 
     public abstract class DependencyObject
@@ -55,9 +54,7 @@ namespace System.Workflow.ComponentModel.Compiler
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class WorkflowMarkupSourceAttribute : Attribute
     {
-        public WorkflowMarkupSourceAttribute(string fileName, string md5Digest) { FileName = fileName; MD5Digest = md5Digest; }
-        public string FileName { get; private set; }
-        public string MD5Digest { get; private set; }
+        public WorkflowMarkupSourceAttribute(string fileName, string md5Digest) { }
     }
 }
 
