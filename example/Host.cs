@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Workflow.Runtime;
@@ -51,17 +50,10 @@ namespace Example
             List<string> lines = new List<string>();
             foreach (PropertyInfo property in config.GetType().GetProperties().Where(p => p.CanRead))
             {
-                try { lines.Add(property.Name + " = " + Text(property.GetValue(config))); }
+                try { lines.Add(property.Name + " = " + Format.Value(property.GetValue(config))); }
                 catch (TargetInvocationException e) { lines.Add(property.Name + " failed: " + e.InnerException.Message); }
             }
             return lines;
-        }
-
-        private static string Text(object value)
-        {
-            if (value is string[][]) return "[" + string.Join(", ", ((string[][])value).Select(Text)) + "]";
-            if (value is string[]) return "[" + string.Join(", ", (string[])value) + "]";
-            return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
     }
 }

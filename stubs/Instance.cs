@@ -3,6 +3,8 @@
 // item told the server, in order.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Xml;
 using SourceCode.KO;
 
@@ -80,5 +82,22 @@ namespace Stubs
         public StringTable StringTable { get { return Instance.Strings; } }
         public ProcessInstance ProcessInstance { get { return Instance.Process; } }
         protected void Record(string call) { Instance.Record(call); }
+    }
+
+    /// <summary>How a recorded value reads: lists as [a, b], everything else as invariant text.</summary>
+    public static class Format
+    {
+        public static string Value(object value)
+        {
+            if (value == null) return "(null)";
+            if (value is string) return (string)value;
+            System.Collections.IEnumerable list = value as System.Collections.IEnumerable;
+            if (list != null) return "[" + string.Join(", ", list.Cast<object>().Select(Value)) + "]";
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+        public static string Call(string name, params object[] args)
+        {
+            return name + "(" + string.Join(", ", args.Select(Value)) + ")";
+        }
     }
 }

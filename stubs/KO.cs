@@ -139,22 +139,6 @@ namespace SourceCode.KO
         public void Add(DestinationType type, string name) { _instance.Record(Format.Call("Destinations.Add", type, name)); }
     }
 
-    internal static class Format
-    {
-        public static string Value(object value)
-        {
-            if (value == null) return "(null)";
-            if (value is string) return (string)value;
-            System.Collections.IEnumerable list = value as System.Collections.IEnumerable;
-            if (list != null) return "[" + string.Join(", ", list.Cast<object>().Select(Value)) + "]";
-            return Convert.ToString(value, CultureInfo.InvariantCulture);
-        }
-        public static string Call(string name, params object[] args)
-        {
-            return name + "(" + string.Join(", ", args.Select(Value)) + ")";
-        }
-    }
-
     /// <summary>Server contexts keep what an item sets here, and record it.</summary>
     public abstract class SettableContext : ServerContext
     {

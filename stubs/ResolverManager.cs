@@ -79,7 +79,7 @@ namespace SourceCode.Framework.Data
                     {
                         string[] parts = text.Split(',');
                         List<DataField> fields = Fields(parts[0], parts[1], parts[2]);
-                        if (parts[0] == "Destination") return fields.Select(f => Convert.ToString(f.Value, CultureInfo.InvariantCulture)).ToArray();
+                        if (parts[0] == "Destination") return fields.Select(f => Text(f.Value)).ToArray();
                         return To(fields[0].Value, tc);
                     }
                 case WorkflowField:
@@ -100,13 +100,13 @@ namespace SourceCode.Framework.Data
                         object[] left = AsList(Operand(resolver, "Left"));
                         return left.Length > 0 && left.All(item => Compare(item, right, op));
                     }
-                case OperandId: return Evaluate(Parse(Property(resolver, "Value", false)));
+                case OperandId: return Operand(resolver, "Value");
                 case Function: return To(CallFunction(Parse(text)), tc);
                 case Decorator:
                     {
                         XmlElement part = Parse(text);
                         object value = Evaluate((XmlElement)part.SelectSingleNode("Resolver"));
-                        string s = Convert.ToString(value is string[] ? string.Join("", (string[])value) : value, CultureInfo.InvariantCulture);
+                        string s = Text(value);
                         XmlNode option = part.SelectSingleNode("DecoratorPartOption");
                         return option != null && option.InnerText == "XmlEncode" ? SecurityElement.Escape(s) : s;
                     }
