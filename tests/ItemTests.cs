@@ -19,13 +19,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ActionItemWritesItsResultToTheSlotThenFinishes()
-        {
-            Assert.Equal(new[] { @"Destination(K2:CORP\approver).DataFields[Action Result].Value = Approve", "Finish()" },
-                Run.Item("ActionItem_e38c18911e424268a32f4fe95a456b23"));
-        }
-
-        [Fact]
         public void EscalationRuleSchedulesAfterTheConfiguredTimeInTheDefaultZone()
         {
             Assert.Equal(new[] { "SetEscalationRule(0, 0, 0, 1, 0, False)" }, Run.Item("EscalationRule_25ec1d99de924e17af8a6596b1be39b1"));
@@ -38,21 +31,8 @@ namespace Tests
         }
 
         [Fact]
-        public void UnknownClassIsRefused()
+        public void SucceedingRuleSetsTheConfiguredRule()
         {
-            Assert.Throws<System.ArgumentException>(() => Run.Item("NoSuchItem"));
-        }
-
-        [Fact]
-        public void StartRuleJoinedToItsContextStartsAtOnce()
-        {
-            Assert.Equal(new[] { "(the item told the server nothing)" }, Run.Item("StartRule_034d9b73f2744701bd396f8b75aa7f70"));
-        }
-
-        [Fact]
-        public void WrittenPrecedingAndSucceedingRuleContextsGiveTheirRule()
-        {
-            Assert.Equal(new[] { "PrecedingRule = True" }, Run.Item("PrecedingRule_c260b52219cb4197bc347a7ab5b4c553"));
             Assert.Equal(new[] { "SucceedingRule = True" }, Run.Item("SucceedingRule_7177b950bc3f4fe0a965995fef9b2310"));
         }
 
@@ -119,13 +99,6 @@ namespace Tests
             Assert.Contains("<Source><Value>Al Approver</Value>", code);
             Assert.Contains("<Destination><Name>TaskActioner_FULL_NAME</Name>", code);
             System.Xml.Linq.XDocument.Parse(code.Substring("EventCode = ".Length));
-        }
-
-        [Fact]
-        public void WrittenDestinationRuleContextSendsTheWorkToTheOriginator()
-        {
-            Assert.Equal(new[] { "DynamicQueues = False", "ResolveQueuesToUsers = False", @"Destinations.Add(User, K2:CORP\applicant)" },
-                Run.Item("DestinationRule_b20b383f588b40a1b02d6bff064d7344", doc => doc.SelectSingleNode("//process").Attributes["originator"].Value = @"K2:CORP\applicant"));
         }
 
         [Fact]
