@@ -3,8 +3,8 @@
 // an item makes on it, with its arguments, in order, in its Instance's Calls.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
+using SourceCode.Workflow.Common.IPC;
 using Stubs;
 
 namespace SourceCode.KO
@@ -270,12 +270,6 @@ namespace SourceCode.KO
         public bool VerifyCredentials { get { return Get("VerifyCredentials", false); } set { Set("VerifyCredentials", value); } }
         public void AddWorklist(string platform, string data) { Call("AddWorklist", platform, data); }
     }
-}
-
-namespace SourceCode.KO
-{
-    using SourceCode.Workflow.Common.IPC;
-    using Stubs;
 
     /// <summary>The server context of an IPC event, which starts another process.</summary>
     public class IPCEventContext : EventContext
