@@ -63,7 +63,7 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
 					}
 				}
 				K2.Slots = slots;
-				K2.SlotInstanceData = K2.Configuration.SlotInstanceData;
+				K2.SlotInstanceData = slotInstanceData;
 			}
 			else
 			{
