@@ -110,7 +110,7 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
         private void InitializeComponent()
         {
             this.CanModifyActivities = true;
-            System.Workflow.Activities.CodeCondition i1 = new System.Workflow.Activities.CodeCondition();
+            System.Workflow.Activities.CodeCondition codecondition1 = new System.Workflow.Activities.CodeCondition();
             this.conditionedStartRule = new System.Workflow.Activities.ConditionedActivityGroup();
             this.useDateCodeActivity = new System.Workflow.Activities.CodeActivity();
             this.useTimeCodeActivity = new System.Workflow.Activities.CodeActivity();
@@ -119,35 +119,35 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
             // 
             // startNowCodeActivity
             // 
-            System.Workflow.Activities.CodeCondition i2 = new System.Workflow.Activities.CodeCondition();
-            i2.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.StartNow);
+            System.Workflow.Activities.CodeCondition codecondition2 = new System.Workflow.Activities.CodeCondition();
+            codecondition2.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.StartNow);
             this.startNowCodeActivity.Name = "startNowCodeActivity";
             this.startNowCodeActivity.ExecuteCode += new System.EventHandler(this.startNowCodeActivity_ExecuteCode);
-            this.startNowCodeActivity.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, i2);
+            this.startNowCodeActivity.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, codecondition2);
             // 
             // useDateAndTimeCodeActivity
             // 
-            System.Workflow.Activities.CodeCondition i3 = new System.Workflow.Activities.CodeCondition();
-            i3.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UseDateAndTime);
+            System.Workflow.Activities.CodeCondition codecondition3 = new System.Workflow.Activities.CodeCondition();
+            codecondition3.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UseDateAndTime);
             this.useDateAndTimeCodeActivity.Name = "useDateAndTimeCodeActivity";
             this.useDateAndTimeCodeActivity.ExecuteCode += new System.EventHandler(this.useDateAndTimeCodeActivity_ExecuteCode);
-            this.useDateAndTimeCodeActivity.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, i3);
+            this.useDateAndTimeCodeActivity.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, codecondition3);
             // 
             // useTimeCodeActivity
             // 
-            System.Workflow.Activities.CodeCondition i4 = new System.Workflow.Activities.CodeCondition();
-            i4.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UseTime);
+            System.Workflow.Activities.CodeCondition codecondition4 = new System.Workflow.Activities.CodeCondition();
+            codecondition4.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UseTime);
             this.useTimeCodeActivity.Name = "useTimeCodeActivity";
             this.useTimeCodeActivity.ExecuteCode += new System.EventHandler(this.useTimeCodeActivity_ExecuteCode);
-            this.useTimeCodeActivity.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, i4);
+            this.useTimeCodeActivity.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, codecondition4);
             // 
             // useDateCodeActivity
             // 
-            System.Workflow.Activities.CodeCondition i5 = new System.Workflow.Activities.CodeCondition();
-            i5.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UseDate);
+            System.Workflow.Activities.CodeCondition codecondition5 = new System.Workflow.Activities.CodeCondition();
+            codecondition5.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UseDate);
             this.useDateCodeActivity.Name = "useDateCodeActivity";
             this.useDateCodeActivity.ExecuteCode += new System.EventHandler(this.useDateCodeActivity_ExecuteCode);
-            this.useDateCodeActivity.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, i5);
+            this.useDateCodeActivity.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, codecondition5);
             // 
             // conditionedStartRule
             // 
@@ -156,15 +156,15 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
             this.conditionedStartRule.Activities.Add(this.useDateAndTimeCodeActivity);
             this.conditionedStartRule.Activities.Add(this.startNowCodeActivity);
             this.conditionedStartRule.Name = "conditionedStartRule";
-            i1.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UntilCondition);
-            this.conditionedStartRule.UntilCondition = i1;
+            codecondition1.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UntilCondition);
+            this.conditionedStartRule.UntilCondition = codecondition1;
             this.Activities.Add(this.conditionedStartRule);
-            string[] f1 = new string[4];
-            f1[0] = "useDateCodeActivity";
-            f1[1] = "useTimeCodeActivity";
-            f1[2] = "useDateAndTimeCodeActivity";
-            f1[3] = "conditionedStartRule";
-            this.LockedActivities = f1;
+            string[] lockedActivities = new string[4];
+            lockedActivities[0] = "useDateCodeActivity";
+            lockedActivities[1] = "useTimeCodeActivity";
+            lockedActivities[2] = "useDateAndTimeCodeActivity";
+            lockedActivities[3] = "conditionedStartRule";
+            this.LockedActivities = lockedActivities;
             this.Name = "StartRule_034d9b73f2744701bd396f8b75aa7f70";
             this.CanModifyActivities = false;
         }
