@@ -180,11 +180,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
             {
                 get
                 {
-                    StringBuilder xoml = new StringBuilder();
-                    xoml.Append(@"<Resolver id=""106C5886-18B1-4c09-BEB3-6F7342669D18"" tc=""18"" canRead=""True"">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=""103F7A63-4B27-4e64-8283-630D4D352EEE"" tc=""18"" canRead=""True""&amp;gt;Task Completed&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    StringBuilder resolverXml = new StringBuilder();
+                    resolverXml.Append(@"<Resolver id=""106C5886-18B1-4c09-BEB3-6F7342669D18"" tc=""18"" canRead=""True"">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=""103F7A63-4B27-4e64-8283-630D4D352EEE"" tc=""18"" canRead=""True""&amp;gt;Task Completed&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // Resolves the fixed literal "Task Completed" embedded in the XML, the same
                     // text the line rule compares against.
-                    return (string) _context.ResolverManager.GetValue(xoml.ToString());
+                    return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
                 }
             }
             /// <summary>
@@ -195,11 +195,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
             {
                 get
                 {
-                    StringBuilder xoml = new StringBuilder();
-                    xoml.Append(@"<Resolver id=""106C5886-18B1-4c09-BEB3-6F7342669D18"" tc=""3"" canRead=""True"">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=""103F7A63-4B27-4e64-8283-630D4D352EEE"" tc=""3"" canRead=""True""&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    StringBuilder resolverXml = new StringBuilder();
+                    resolverXml.Append(@"<Resolver id=""106C5886-18B1-4c09-BEB3-6F7342669D18"" tc=""3"" canRead=""True"">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=""103F7A63-4B27-4e64-8283-630D4D352EEE"" tc=""3"" canRead=""True""&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The embedded literal is "True"; unboxing to bool throws if the resolver
                     // returns null or a non-Boolean.
-                    return (bool) _context.ResolverManager.GetValue(xoml.ToString());
+                    return (bool) _context.ResolverManager.GetValue(resolverXml.ToString());
                 }
             }
         }

@@ -116,11 +116,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r17 = new StringBuilder();
-                  r17.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r17.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Recalled&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
-                  r17.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r17.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Recalled&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }

@@ -133,11 +133,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
           // Each getter builds a fresh resolver tag and asks the resolver manager on every read,
           // so repeated reads are not cached and can return different values if the resolver's
           // result changes.
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
           // The resolver result is unboxed with a direct cast, so a null or a boxed type other
           // than int throws instead of converting.
-          return (int)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          return (int)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -145,9 +145,9 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-          return (int)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          return (int)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -155,9 +155,9 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-          return (int)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          return (int)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -165,11 +165,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
+          System.Text.StringBuilder resolverXml = new StringBuilder();
           // This tag differs from the days, hours and minutes tags only in its inner literal, so
           // the seconds setting can resolve to a different value from the other three.
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-          return (int)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          return (int)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -177,9 +177,9 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-          return (int)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          return (int)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -187,11 +187,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
           // A direct bool unbox; a null or non-bool result throws InvalidCastException or
           // NullReferenceException.
-          return (bool)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          return (bool)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -204,9 +204,9 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-          return (bool)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          return (bool)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -214,9 +214,9 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-          return (bool)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          return (bool)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -224,9 +224,9 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-          return (bool)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          return (bool)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -234,9 +234,9 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-          return (bool)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          return (bool)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
 
@@ -248,11 +248,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7
       {
         get
         {
-          System.Text.StringBuilder _extObjectResolverTag = new StringBuilder();
-          _extObjectResolverTag.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+          System.Text.StringBuilder resolverXml = new StringBuilder();
+          resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
           // The cast to string accepts null, so a missing value reaches the caller as null rather
           // than throwing.
-          return (string)_context.ResolverManager.GetValue(_extObjectResolverTag.ToString());
+          return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
         }
       }
     }

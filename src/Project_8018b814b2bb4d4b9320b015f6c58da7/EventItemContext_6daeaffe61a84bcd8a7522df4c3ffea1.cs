@@ -131,11 +131,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
                {
                   // The outer resolver carries tc="18" and the result is cast to String, so the
                   // type code and the cast have to change together.
-                  StringBuilder r0 = new StringBuilder();
-                  r0.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r0.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
-                  r0.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r0.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -148,11 +148,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r1 = new StringBuilder();
-                  r1.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r1.Append("&lt;cd /&gt;");
-                  r1.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r1.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd /&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -165,11 +165,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r2 = new StringBuilder();
-                  r2.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r2.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
-                  r2.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r2.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -181,11 +181,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r3 = new StringBuilder();
-                  r3.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r3.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
-                  r3.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r3.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -194,11 +194,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r4 = new StringBuilder();
-                  r4.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r4.Append("&lt;cd /&gt;");
-                  r4.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r4.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd /&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -207,12 +207,12 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r5 = new StringBuilder();
-                  r5.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
                   // Inner literal is "ASP", so this resolves to that text.
-                  r5.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
-                  r5.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r5.ToString());
+                  resolverXml.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -221,11 +221,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r6 = new StringBuilder();
-                  r6.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r6.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
-                  r6.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r6.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -234,11 +234,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r7 = new StringBuilder();
-                  r7.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r7.Append("&lt;cd /&gt;");
-                  r7.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r7.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd /&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -247,11 +247,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r8 = new StringBuilder();
-                  r8.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r8.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
-                  r8.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r8.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -260,11 +260,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r9 = new StringBuilder();
-                  r9.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r9.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
-                  r9.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r9.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -277,11 +277,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r10 = new StringBuilder();
-                  r10.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r10.Append("&lt;cd /&gt;");
-                  r10.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r10.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd /&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -290,11 +290,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r11 = new StringBuilder();
-                  r11.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r11.Append("&lt;cd /&gt;");
-                  r11.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r11.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd /&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
@@ -306,11 +306,11 @@ namespace Project_8018b814b2bb4d4b9320b015f6c58da7 {
             {
                get
                {
-                  StringBuilder r12 = new StringBuilder();
-                  r12.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
-                  r12.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
-                  r12.Append("</Resolver>");
-                  return (String)_context.ResolverManager.GetValue(r12.ToString());
+                  StringBuilder resolverXml = new StringBuilder();
+                  resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">");
+                  resolverXml.Append("&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;");
+                  resolverXml.Append("</Resolver>");
+                  return (String)_context.ResolverManager.GetValue(resolverXml.ToString());
                }
                
             }
