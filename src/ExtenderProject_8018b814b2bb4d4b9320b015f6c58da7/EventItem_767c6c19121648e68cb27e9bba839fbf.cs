@@ -90,9 +90,10 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
 
         private void ShouldSendToInternet(object sender, System.Workflow.Activities.ConditionalEventArgs e)
         {
-            // The flag is set before parsing, so it is already true if Boolean.Parse throws.
+            // The flag is set before parsing, so it is already true if Boolean.Parse throws. With
+            // no Internet URL there is nothing to send, so the send does not run.
             internetExecuted = true;
-            e.Result = Boolean.Parse(K2.Configuration.SendToInternet);
+            e.Result = Boolean.Parse(K2.Configuration.SendToInternet) && !String.IsNullOrEmpty(K2.Configuration.InternetUrl);
         }
 
         private void SendWorkToInternet(object sender, System.EventArgs e)
@@ -114,7 +115,7 @@ namespace ExtenderProject_8018b814b2bb4d4b9320b015f6c58da7
         private void ShouldSendToMobile(object sender, System.Workflow.Activities.ConditionalEventArgs e)
         {
             mobileExecuted = true;
-            e.Result = Boolean.Parse(K2.Configuration.SendToMobile);
+            e.Result = Boolean.Parse(K2.Configuration.SendToMobile) && !String.IsNullOrEmpty(K2.Configuration.MobileUrl);
         }
 
         private void ShouldSendToExchange(object sender, System.Workflow.Activities.ConditionalEventArgs e)
